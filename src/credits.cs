@@ -11,8 +11,7 @@ public class credits : MonoBehaviour {
 		Application.LoadLevel("credits");
 	}
 	void Update(){
-		// GetButton is true every frame while held, so the load is requested repeatedly.
-		if (Input.GetButton("Jump"))
+		if (Input.GetButtonDown("Jump"))
 		{
 			Application.LoadLevel("credits");
 		}
